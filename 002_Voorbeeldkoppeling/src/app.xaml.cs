@@ -1,0 +1,34 @@
+using System.Windows;
+using Autofac;
+using Voorbeeldkoppeling.Clients;
+using Voorbeeldkoppeling.Windows;
+
+namespace Voorbeeldkoppeling
+{
+    public partial class App
+    {
+        /// <summary>
+        /// Resolves the application and login window from one lifetime scope; the login window
+        /// receives the single MainWindow and both clients from here.
+        /// </summary>
+        void App_Startup(object sender, StartupEventArgs e)
+        {
+            // The scope is disposed as soon as Run returns, and Run only calls Show, so the
+            // windows outlive the scope that created them.
+            using (var container = (ILifetimeScope)ContainerConfig.Configure().BeginLifetimeScope())
+            {
+                container.Resolve<IApplication>().Run(
+                    container.Resolve<LoginWindow>()
+                );
+            }
+        }
+    }
+
+    public class Program : IApplication
+    {
+        public void Run(LoginWindow window)
+        {
+            window.Show();
+        }
+    }
+}
