@@ -3,6 +3,9 @@ using Autofac;
 using Voorbeeldkoppeling.Clients;
 using Voorbeeldkoppeling.Windows;
 
+// Reads the log4net section of App.config, so logged errors land in a file beside the program.
+[assembly: log4net.Config.XmlConfigurator]
+
 namespace Voorbeeldkoppeling
 {
     public partial class App

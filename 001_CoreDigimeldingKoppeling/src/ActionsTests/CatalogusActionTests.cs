@@ -3,6 +3,8 @@ using Core.Digimelding.Koppeling.Catalogus;
 using Core.Digimelding.Koppeling.Clients;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
+using Core.Digimelding.Koppeling.Exceptions;
+using System.Collections.Generic;
 
 namespace ActionsTests
 {
@@ -40,5 +42,29 @@ namespace ActionsTests
             Assert.AreEqual(catalogusAction.result, actionResultMock.Object);
         }
 
+        [TestMethod]
+        public void TestRunKeepsCatalogusResponse()
+        {
+            CatalogusResponse catalogusResponse = new CatalogusResponse();
+            catalogusInterfaceMock.Setup(m => m.Opvragen(It.Is<OpvragenRequest>(r => r.CatalogusRequest.OinBasisregistratie == "00000001234567890000")))
+                .Returns(new OpvragenResponse { CatalogusResponse = catalogusResponse });
+            catalogusClientMock.Setup(m => m.getInterface()).Returns(catalogusInterfaceMock.Object);
+            CatalogusAction catalogusAction = new CatalogusAction(catalogusClientMock.Object, new ActionResultFactory());
+
+            catalogusAction.Run(new Dictionary<string, string> { { "oin", "00000001234567890000" } });
+
+            Assert.AreSame(catalogusResponse, catalogusAction.result.GetResponse());
+        }
+
+        [TestMethod]
+        public void TestRunWithoutOinClearsResponse()
+        {
+            CatalogusAction catalogusAction = new CatalogusAction(catalogusClientMock.Object, new ActionResultFactory());
+            catalogusAction.result.SetResponse(new CatalogusResponse());
+
+            Assert.ThrowsException<MissingArgumentException>(() => catalogusAction.Run(new Dictionary<string, string>()));
+            Assert.IsNull(catalogusAction.result.GetResponse());
+            catalogusClientMock.Verify(m => m.getInterface(), Times.Never);
+        }
     }
 }

@@ -3,6 +3,8 @@ using Core.Digimelding.Koppeling.Annotatie;
 using Core.Digimelding.Koppeling.Clients;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
+using Core.Digimelding.Koppeling.Exceptions;
+using System.Collections.Generic;
 
 namespace ActionsTests
 {
@@ -35,6 +37,31 @@ namespace ActionsTests
 
             // Reference equality shows the result came from the factory.
             Assert.AreEqual(echoAction.result, actionResultMock.Object);
+        }
+
+        [TestMethod]
+        public void TestRunKeepsEchoResponse()
+        {
+            EchoResponse echoResponse = new EchoResponse { Echo = "hallo" };
+            annotatieInterfaceMock.Setup(m => m.Echo(It.Is<EchoRequest1>(r => r.EchoRequest.Echo == "hallo" && r.EchoRequest.OinBasisregistratie == "01234567891011121314")))
+                .Returns(new EchoResponse1(echoResponse));
+            annotatieClientMock.Setup(m => m.getInterface()).Returns(annotatieInterfaceMock.Object);
+            EchoAction echoAction = new EchoAction(annotatieClientMock.Object, new ActionResultFactory());
+
+            echoAction.Run(new Dictionary<string, string> { { "message", "hallo" }, { "oin", "01234567891011121314" } });
+
+            Assert.AreSame(echoResponse, echoAction.result.GetResponse());
+        }
+
+        [TestMethod]
+        public void TestRunWithoutOinClearsResponse()
+        {
+            EchoAction echoAction = new EchoAction(annotatieClientMock.Object, new ActionResultFactory());
+            echoAction.result.SetResponse(new EchoResponse());
+
+            Assert.ThrowsException<MissingArgumentException>(() => echoAction.Run(new Dictionary<string, string> { { "message", "hallo" } }));
+            Assert.IsNull(echoAction.result.GetResponse());
+            annotatieClientMock.Verify(m => m.getInterface(), Times.Never);
         }
     }
 }

@@ -5,6 +5,8 @@ using Core.Digimelding.Koppeling.Clients;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System;
 using Moq;
+using Core.Digimelding.Koppeling.Exceptions;
+using System.Collections.Generic;
 
 namespace ActionsTests
 {
@@ -40,6 +42,32 @@ namespace ActionsTests
 
             // The result must be the factory's instance, obtained when the action is constructed.
             Assert.AreEqual(statusOverzichtAction.result, actionResultMock.Object);
+        }
+
+        [TestMethod]
+        public void TestRunKeepsStatusoverzichtResponse()
+        {
+            StatusoverzichtResponse statusoverzichtResponse = new StatusoverzichtResponse();
+            // The requesting organisation is the settings' OIN, the registry is the argument.
+            annotatieInterfaceMock.Setup(m => m.Statusoverzicht(It.Is<StatusoverzichtRequest1>(r => r.StatusoverzichtRequest.OinVragendeOrganisatie == "01234567891011121314" && r.StatusoverzichtRequest.OinBasisregistratie == "00000001234567890000")))
+                .Returns(new StatusoverzichtResponse1 { StatusoverzichtResponse = statusoverzichtResponse });
+            annotatieClientMock.Setup(m => m.getInterface()).Returns(annotatieInterfaceMock.Object);
+            StatusOverzichtAction statusOverzichtAction = new StatusOverzichtAction(annotatieClientMock.Object, settingsManagerMock.Object, new ActionResultFactory());
+
+            statusOverzichtAction.Run(new Dictionary<string, string> { { "oin", "00000001234567890000" } });
+
+            Assert.AreSame(statusoverzichtResponse, statusOverzichtAction.result.GetResponse());
+        }
+
+        [TestMethod]
+        public void TestRunWithoutOinClearsResponse()
+        {
+            StatusOverzichtAction statusOverzichtAction = new StatusOverzichtAction(annotatieClientMock.Object, settingsManagerMock.Object, new ActionResultFactory());
+            statusOverzichtAction.result.SetResponse(new StatusoverzichtResponse());
+
+            Assert.ThrowsException<MissingArgumentException>(() => statusOverzichtAction.Run(new Dictionary<string, string>()));
+            Assert.IsNull(statusOverzichtAction.result.GetResponse());
+            annotatieClientMock.Verify(m => m.getInterface(), Times.Never);
         }
     }
 }

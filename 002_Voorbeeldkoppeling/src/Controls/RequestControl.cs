@@ -1,4 +1,4 @@
-using Core.Exceptions;
+using Core.Digimelding.Koppeling.Exceptions;
 using log4net;
 using System;
 using System.Windows;

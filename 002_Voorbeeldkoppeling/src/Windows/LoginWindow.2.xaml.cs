@@ -13,8 +13,6 @@ namespace Voorbeeldkoppeling.Windows
     [ExcludeFromCodeCoverage]
     public partial class LoginWindow : Window
     {
-        private ISettingsManager settingsManager;
-
         /// <summary>
         /// The constructor only stores the injected settings manager.
         /// </summary>

@@ -43,6 +43,16 @@ namespace Core.Digimelding.Koppeling.Tests.Settings
             Assert.AreEqual(getResource("testing.cert"), settingsManager.ServerCertificatePath);
         }
 
+        [TestMethod]
+        public void TestSetClientCertificateTakesOinFromSerialNumber()
+        {
+            ISettingsManager settingsManager = new SettingsManager();
+
+            settingsManager.setClientCertificate(getResource("oin.p12"), "password");
+
+            Assert.AreEqual("00000001234567890000", settingsManager.Oin);
+        }
+
         /// <summary>
         /// Resources are found two directories above the working directory, so the tests depend on
         /// the run location.
