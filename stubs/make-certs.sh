@@ -11,8 +11,9 @@ oin=${3:-00000001234567890000}
 mkdir -p "$dir"
 cd "$dir"
 
+# Each run's CA has a name of its own: cert-sync drops a trusted CA whose name a new one repeats.
 openssl req -x509 -newkey rsa:2048 -nodes -days 365 -keyout ca.key -out ca.crt \
-    -subj "/CN=Digimelding stand-in test CA" 2>/dev/null
+    -subj "/CN=Digimelding stand-in test CA $(date +%s%N)" 2>/dev/null
 
 openssl req -newkey rsa:2048 -nodes -keyout server.key -out server.csr -subj "/CN=localhost" 2>/dev/null
 printf 'subjectAltName=DNS:localhost\nextendedKeyUsage=serverAuth\n' > server.ext
