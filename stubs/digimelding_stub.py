@@ -61,20 +61,22 @@ def envelope(action, relates_to, body):
             '<s:Body>%s</s:Body></s:Envelope>' % (SOAP, WSA, escape(action), relates, body))
 
 
-def answer(soap_action, data):
-    """Returns (status, reply action, body) for one request."""
+def parse(data):
+    try:
+        return ET.fromstring(data)
+    except ET.ParseError as error:
+        raise SoapError("The message can't be read: %s" % error)
+
+
+def answer(soap_action, root):
+    """Returns (reply action, body) for one parsed request."""
     if soap_action not in OPERATIONS:
         raise SoapError("Unknown SOAPAction: %s" % soap_action)
     request_name, reply_action, reply_name, fields = OPERATIONS[soap_action]
-    try:
-        root = ET.fromstring(data)
-    except ET.ParseError as error:
-        raise SoapError("The message can't be read: %s" % error)
     request = child(child(root, "Body"), request_name)
     if request is None:
         raise SoapError("The body holds no %s" % request_name)
-    values = {name: (child(request, name).text or "") if child(request, name) is not None else ""
-              for name in fields}
+    values = {name: getattr(child(request, name), "text", None) or "" for name in fields}
     print("served %s %s" % (request_name, " ".join("%s=%s" % item for item in values.items())),
           flush=True)
     content = "".join("<%s>%s</%s>" % (name, escape(value), name) for name, value in values.items())
@@ -84,12 +86,9 @@ def answer(soap_action, data):
     return reply_action, "<%s%s>%s</%s>" % (reply_name, namespace, content, reply_name)
 
 
-def message_id(data):
-    try:
-        node = child(child(ET.fromstring(data), "Header"), "MessageID")
-        return node.text if node is not None else None
-    except ET.ParseError:
-        return None
+def message_id(root):
+    node = child(child(root, "Header"), "MessageID")
+    return node.text if node is not None else None
 
 
 class Handler(http.server.BaseHTTPRequestHandler):
@@ -108,18 +107,19 @@ class Handler(http.server.BaseHTTPRequestHandler):
         return self.rfile.read(int(self.headers.get("Content-Length", 0)))
 
     def do_POST(self):
-        data = self.read_body()
         soap_action = self.headers.get("SOAPAction", "").strip('"')
+        root = None
         try:
+            root = parse(self.read_body())
             status = 200
-            action, body = answer(soap_action, data)
+            action, body = answer(soap_action, root)
         except SoapError as error:
             print("fault: %s" % error, flush=True)
             status = 500
             action = WSA + "/soap/fault"
             body = ('<s:Fault><faultcode>s:Client</faultcode><faultstring xml:lang="en">%s'
                     '</faultstring></s:Fault>' % escape(str(error)))
-        self.send_mtom(status, envelope(action, message_id(data), body))
+        self.send_mtom(status, envelope(action, message_id(root), body))
 
     def send_mtom(self, status, xml):
         boundary = "uuid:" + str(uuid.uuid4())

@@ -35,26 +35,25 @@ namespace Core.Digimelding.Koppeling.Example
                 settingsManager.setServerCertificate(appSettings["server-certificate-path"]);
                 Console.WriteLine("OIN: " + settingsManager.Oin);
 
+                AnnotatieClient annotatieClient = new AnnotatieClient(settingsManager, messageInspector);
+                CatalogusClient catalogusClient = new CatalogusClient(settingsManager, messageInspector);
                 IAction action;
                 IResult result;
                 switch (args.FirstOrDefault())
                 {
                     case "echo":
-                        AnnotatieClient echoClient = new AnnotatieClient(settingsManager, messageInspector);
-                        echoClient.CreateChannel();
-                        EchoAction echoAction = new EchoAction(echoClient, resultFactory);
+                        annotatieClient.CreateChannel();
+                        EchoAction echoAction = new EchoAction(annotatieClient, resultFactory);
                         action = echoAction;
                         result = echoAction.result;
                         break;
                     case "statusoverzicht":
-                        AnnotatieClient statusClient = new AnnotatieClient(settingsManager, messageInspector);
-                        statusClient.CreateChannel();
-                        StatusOverzichtAction statusAction = new StatusOverzichtAction(statusClient, settingsManager, resultFactory);
+                        annotatieClient.CreateChannel();
+                        StatusOverzichtAction statusAction = new StatusOverzichtAction(annotatieClient, settingsManager, resultFactory);
                         action = statusAction;
                         result = statusAction.result;
                         break;
                     case "catalogus":
-                        CatalogusClient catalogusClient = new CatalogusClient(settingsManager, messageInspector);
                         catalogusClient.CreateChannel();
                         CatalogusAction catalogusAction = new CatalogusAction(catalogusClient, resultFactory);
                         action = catalogusAction;
