@@ -15,9 +15,10 @@ namespace Core.Digimelding.Koppeling.Clients
         public IMessageInspector MessageInspector { get; set; }
         public ISettingsManager SettingsManager { get; set; }
         public TChannel Channel { get; private set; }
+        private ChannelFactory<TChannel> factory;
         public void CreateChannel()
         {
-            ChannelFactory<TChannel> factory = CreateFactory();
+            factory = CreateFactory();
             // Both certificates have to be set on the factory before CreateChannel, because a
             // channel takes its credentials at creation time.
             factory.Credentials.ClientCertificate.Certificate = this.SettingsManager.getClientCertificate();
@@ -43,11 +44,13 @@ namespace Core.Digimelding.Koppeling.Clients
         }
 
         /// <summary>
-        /// A faulted channel is replaced with a new one. The old channel is not closed or unhooked,
-        /// and callers holding the old Channel reference keep using it.
+        /// A faulted channel is aborted with its factory and replaced with a new one. Callers
+        /// holding the old Channel reference get an error when they use it.
         /// </summary>
         private void ClientFaulted(object sender, EventArgs e)
         {
+            ((ICommunicationObject)sender).Abort();
+            factory.Abort();
             CreateChannel();
         }
     }

@@ -33,7 +33,8 @@ namespace Voorbeeldkoppeling.Controls
         /// </summary>
         protected async void executeRequest(ICommand command)
         {
-            // Event that sets request when request is sent.
+            // Event that sets request when request is sent, subscribed once however often this runs.
+            MessageInspector.RequestSent -= setRequest;
             MessageInspector.RequestSent += setRequest;
             // Check if none or too many of the optional arguments are provided
             if (command.canExecute())

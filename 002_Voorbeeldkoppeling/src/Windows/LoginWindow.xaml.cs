@@ -83,12 +83,14 @@ namespace Voorbeeldkoppeling.Windows
                 return;
             }
 
-            // Any failure is only logged, and the login window stays visible so the user can try
-            // again; the certificate helpers already show their own dialog.
+            // Any failure is logged and shown, and the login window stays visible so the user can
+            // try again; the certificate helpers already show their own dialog for what they catch.
+            bool certificatesSet = false;
             try
             {
                 setClientCertificate();
                 setServerCertificate();
+                certificatesSet = true;
 
                 Settings.Default.ClientCertificatePath = ClientCertificatePath.Text;
                 Settings.Default.ServerCertificatePath = ServerCertificatePath.Text;
@@ -105,6 +107,10 @@ namespace Voorbeeldkoppeling.Windows
             catch (Exception ex)
             {
                 log.Error("Het inloggen is mislukt: \n" + ex.ToString());
+                if (certificatesSet || !(ex is CryptographicException || ex is InvalidOperationException))
+                {
+                    new StacktraceDialog("Inloggen mislukt!", "De foutmelding was: \n\n" + ex.Message, ex.ToString(), System.Drawing.SystemIcons.Error);
+                }
             }
         }
 
