@@ -18,10 +18,10 @@ namespace Voorbeeldkoppeling
         {
             // The scope is disposed as soon as Run returns, and Run only calls Show, so the
             // windows outlive the scope that created them.
-            using (var container = (ILifetimeScope)ContainerConfig.Configure().BeginLifetimeScope())
+            using (var scope = ContainerConfig.Configure().BeginLifetimeScope())
             {
-                container.Resolve<IApplication>().Run(
-                    container.Resolve<LoginWindow>()
+                scope.Resolve<IApplication>().Run(
+                    scope.Resolve<LoginWindow>()
                 );
             }
         }

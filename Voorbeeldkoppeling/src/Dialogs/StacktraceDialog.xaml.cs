@@ -51,8 +51,7 @@ namespace Voorbeeldkoppeling.Dialogs
         {
             // Turns the GDI icon handle into a WPF image; the icon must still be valid at this
             // point.
-            BitmapSource source = Imaging.CreateBitmapSourceFromHIcon(type.Handle, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
-            icon.Source = source;
+            icon.Source = Imaging.CreateBitmapSourceFromHIcon(type.Handle, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
         }
 
         private void CloseWindow(object sender, RoutedEventArgs e)

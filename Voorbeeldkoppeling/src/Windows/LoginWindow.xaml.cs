@@ -137,13 +137,12 @@ namespace Voorbeeldkoppeling.Windows
             }
             catch (CryptographicException e)
             {
-                var dialog = new StacktraceDialog("Instellingen niet correct!", "Er is ofwel geen geldig clientcertificaat gekozen, of het wachtwoord is niet correct.\n\nDe foutmelding was: \n\n" + e.Message, e.ToString(), System.Drawing.SystemIcons.Error);
-                // The constructor already shows the dialog, so the local variable is never used.
+                new StacktraceDialog("Instellingen niet correct!", "Er is ofwel geen geldig clientcertificaat gekozen, of het wachtwoord is niet correct.\n\nDe foutmelding was: \n\n" + e.Message, e.ToString(), System.Drawing.SystemIcons.Error);
                 throw e;
             }
             catch (InvalidOperationException e)
             {
-                var dialog = new StacktraceDialog("Instellingen niet correct!", "Er is geen geldig clientcertificaat gekozen.\n\nDe foutmelding was: \n\n" + e.Message, e.ToString(), System.Drawing.SystemIcons.Error);
+                new StacktraceDialog("Instellingen niet correct!", "Er is geen geldig clientcertificaat gekozen.\n\nDe foutmelding was: \n\n" + e.Message, e.ToString(), System.Drawing.SystemIcons.Error);
                 throw e;
             }
         }
@@ -156,7 +155,7 @@ namespace Voorbeeldkoppeling.Windows
             }
             catch (CryptographicException e)
             {
-                var dialog = new StacktraceDialog("Instellingen niet correct!", "Er is geen geldig servercertificaat gekozen.\n\nDe foutmelding was: \n\n" + e.Message, e.ToString(), System.Drawing.SystemIcons.Error);
+                new StacktraceDialog("Instellingen niet correct!", "Er is geen geldig servercertificaat gekozen.\n\nDe foutmelding was: \n\n" + e.Message, e.ToString(), System.Drawing.SystemIcons.Error);
                 throw e;
             }
         }
