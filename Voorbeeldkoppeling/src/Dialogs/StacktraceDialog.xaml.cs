@@ -7,7 +7,7 @@ using System.Windows.Media.Imaging;
 namespace Voorbeeldkoppeling.Dialogs
 {
     /// <summary>
-    /// Interaction logic for ErrorDialog.xaml
+    /// Interaction logic for StacktraceDialog.xaml
     /// </summary>
     public partial class StacktraceDialog : Window
     {
